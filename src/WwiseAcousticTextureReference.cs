@@ -19,8 +19,7 @@ public class WwiseAcousticTextureReference : WwiseObjectReference
 			// own override.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr* intPtr = null;
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseObjectType_Public_Virtual_get_WwiseObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseObjectType_Public_Virtual_get_WwiseObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			// The native call returns the enum boxed; unboxing gives a pointer to its value, which
 			// is read as the managed enum.
@@ -37,10 +36,9 @@ public class WwiseAcousticTextureReference : WwiseObjectReference
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WwiseAcousticTextureReference>.NativeClassPtr))
 	{
 		IntPtr arg = default;
-		IntPtr* intPtr = null;
 		// Allocating the object does not construct it, so the native parameterless constructor is
 		// run on it here.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

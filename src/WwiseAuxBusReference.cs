@@ -15,10 +15,9 @@ public class WwiseAuxBusReference : WwiseObjectReference
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr* intPtr = null;
 			// A null argument list is passed because the getter takes no parameters. Any native
 			// exception is written to arg, and the next line rethrows it in managed code.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseObjectType_Public_Virtual_get_WwiseObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseObjectType_Public_Virtual_get_WwiseObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(WwiseObjectType*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -33,10 +32,9 @@ public class WwiseAuxBusReference : WwiseObjectReference
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WwiseAuxBusReference>.NativeClassPtr))
 	{
 		IntPtr arg = default;
-		IntPtr* intPtr = null;
 		// Runs the native constructor on the object that the chained constructor has just
 		// allocated.
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

@@ -15,10 +15,9 @@ public class WwiseBankReference : WwiseObjectReference
 		{
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr* intPtr = null;
 			// The virtual-method lookup picks the implementation for the object's actual native
 			// class, so a derived native type reports its own value rather than this class's.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseObjectType_Public_Virtual_get_WwiseObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseObjectType_Public_Virtual_get_WwiseObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(WwiseObjectType*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -33,8 +32,7 @@ public class WwiseBankReference : WwiseObjectReference
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WwiseBankReference>.NativeClassPtr))
 	{
 		IntPtr arg = default;
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 		// An exception thrown by the native constructor surfaces here as a managed exception,
 		// after the native object has already been allocated.
 		Il2CppException.RaiseExceptionIfNecessary(arg);

@@ -18,9 +18,8 @@ public class WwiseEventReference : WwiseObjectReference
 			// native object.
 			IL2CPP.Il2CppObjectBaseToPtrNotNull(this);
 			IntPtr arg = default;
-			IntPtr* intPtr = null;
-			// intPtr stays null because there are no arguments to pass to the native getter.
-			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseObjectType_Public_Virtual_get_WwiseObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+			// The argument list is null because there are no arguments to pass to the native getter.
+			IntPtr value = IL2CPP.il2cpp_runtime_invoke(IL2CPP.il2cpp_object_get_virtual_method(IL2CPP.Il2CppObjectBaseToPtr(this), NativeMethodInfoPtr_get_WwiseObjectType_Public_Virtual_get_WwiseObjectType_0), IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 			Il2CppException.RaiseExceptionIfNecessary(arg);
 			return *(WwiseObjectType*)(void*)IL2CPP.il2cpp_object_unbox(value);
 		}
@@ -39,8 +38,7 @@ public class WwiseEventReference : WwiseObjectReference
 		: this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<WwiseEventReference>.NativeClassPtr))
 	{
 		IntPtr arg = default;
-		IntPtr* intPtr = null;
-		IntPtr intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+		IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0, IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
 		Il2CppException.RaiseExceptionIfNecessary(arg);
 	}
 

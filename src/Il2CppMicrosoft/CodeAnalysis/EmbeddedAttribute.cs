@@ -19,11 +19,10 @@ public sealed class EmbeddedAttribute : Il2CppSystem.Attribute
         : this(IL2CPP.il2cpp_object_new(Il2CppClassPointerStore<EmbeddedAttribute>.NativeClassPtr))
     {
         IntPtr arg = default;
-        IntPtr* intPtr = null;
         // The native parameterless constructor is run on the object allocated by the chained
         // constructor call. Any exception it reports is rethrown by the next line.
-        var intPtr2 = IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
-            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), (void**)intPtr, ref arg);
+        IL2CPP.il2cpp_runtime_invoke(NativeMethodInfoPtr__ctor_Public_Void_0,
+            IL2CPP.Il2CppObjectBaseToPtrNotNull(this), null, ref arg);
         Il2CppException.RaiseExceptionIfNecessary(arg);
     }
 

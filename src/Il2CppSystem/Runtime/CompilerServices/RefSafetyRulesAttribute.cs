@@ -20,17 +20,17 @@ public sealed class RefSafetyRulesAttribute : Il2CppSystem.Attribute
         {
             // The address is the object's base plus the field's offset within the native object.
             // No native method is called, so nothing here can raise a native exception.
-            var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
-            return *(int*)(void*)intPtr;
+            var fieldAddress = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
+            return *fieldAddress;
         }
         set
         {
             // Writes the native field in place, so any other reader of the same native object sees
             // the change.
-            var intPtr = (nint)((byte*)(void*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
-                                  IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
-            *(int*)(void*)intPtr = value;
+            var fieldAddress = (int*)((byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this) +
+                                        IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_Version));
+            *fieldAddress = value;
         }
     }
 
